@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Instantiate : MonoBehaviour
 {
+    public Transform MBP;
+
     public virtual void OnNetworkLoadedLevel()
     {
         // Group 0 makes this spawn visible to every connected peer.

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ShieldScroller : MonoBehaviour
 {
+    public float scrollX, scrollY;
+
     public ShieldScroller()
     {
         scrollX = 5f * Time.time;
