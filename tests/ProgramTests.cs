@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using UnityEngine;
 using Xunit;
 
 public class ProgramTests
@@ -15,5 +16,10 @@ public class ProgramTests
             "Calls of NetworkPlayer { id = 2 } in group 0 removed\nObjects of NetworkPlayer { id = 2 } destroyed\n" +
             "_ShieldTexture offset <0.5, 0.25>\n_ShieldTex2 offset <1, 0.5>\n",
             output.ToString());
+        Time.time = 0;
+        var shield = new ShieldScroller();
+        Time.time = 1;
+        shield.Update();
+        Assert.EndsWith("<10, 10>\n", output.ToString());
     }
 }

@@ -8,8 +8,8 @@ public partial class ShieldScroller : MonoBehaviour
 
     public ShieldScroller()
     {
-        scrollX = 5f * Time.time;
-        scrollY = 5f * Time.time;
+        scrollX = 5f;
+        scrollY = 5f;
     }
 
     public virtual void Update()
